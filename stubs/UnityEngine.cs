@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: only the members ResetableObject uses; no physics runs in it.
+// Plain stand-in for the Unity engine: only what ResetableObject uses; no physics.
 namespace UnityEngine {
 	public struct Vector3 {
 		public float x, y, z;
