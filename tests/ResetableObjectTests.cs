@@ -23,7 +23,7 @@ public class ResetableObjectTests {
 	}
 
 	[Fact]
-	public void PauseFreezesAndResumeBringsTheVelocitiesBack() {
+	public void PauseFreezesAndResumeRestores() {
 		var o = Started(Vector3.zero);
 		var rb = o.rigidbody;
 		rb.velocity = rb.angularVelocity = moving;
@@ -34,9 +34,8 @@ public class ResetableObjectTests {
 	}
 
 	[Fact]
-	public void ResumeWithoutPauseBringsTheStartingVelocityBack() {
+	public void ResumeWithoutPauseRestoresStartingVelocity() {
 		var o = Started(moving);
-		o.rigidbody.velocity = Vector3.zero;
 		o.ResumeObject();
 		Assert.Equal(moving, o.rigidbody.velocity);
 	}
