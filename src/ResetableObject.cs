@@ -35,9 +35,9 @@ public class ResetableObject : MonoBehaviour {
     //Freeze all movements.
     public void PauseObject() {
 
-		rigidbody.Sleep();
 		savedTranslational = rigidbody.velocity;
 		savedRotational = rigidbody.angularVelocity;
+		rigidbody.Sleep();
 
 		rigidbody.velocity = Vector3.zero;
 		rigidbody.angularVelocity = Vector3.zero;

@@ -17,7 +17,7 @@ namespace UnityEngine {
 	public class Rigidbody {
 		public Vector3 velocity, angularVelocity;
 		public bool useGravity = true, isKinematic;
-		public void Sleep() { }
+		public void Sleep() { velocity = angularVelocity = Vector3.zero; }
 		public void WakeUp() { }
 	}
 
